@@ -5,7 +5,7 @@ using Xunit;
 public class ProductInformationsTests
 {
 	/// <summary>
-	/// The values hold the forms their callers use: msiexec's braced GUID, an installer folder, and news and updates queries on one host.
+	/// The values keep the forms that their callers use.
 	/// </summary>
 	[Fact]
 	public void ValuesServeTheirCallers()
